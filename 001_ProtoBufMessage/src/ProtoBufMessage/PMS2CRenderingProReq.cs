@@ -1,0 +1,54 @@
+using System;
+using ProtoBuf;
+
+namespace google.protobuf
+{
+	[global::ProtoBuf.ProtoContract(Name=@"PMS2CRenderingProReq")]
+	[global::System.Serializable]
+	public partial class PMS2CRenderingProReq : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"nRenderID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((uint)0)]
+		public uint nRenderID
+		{
+			get { return _nRenderID; }
+			set { _nRenderID = value; }
+		}
+		private uint _nRenderID;
+		
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"nRenderType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((uint)0)]
+		public uint nRenderType
+		{
+			get { return _nRenderType; }
+			set { _nRenderType = value; }
+		}
+		private uint _nRenderType;
+		
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"nPredictionTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((uint)0)]
+		public uint nPredictionTime
+		{
+			get { return _nPredictionTime; }
+			set { _nPredictionTime = value; }
+		}
+		private uint _nPredictionTime;
+		
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"nUsedTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((uint)0)]
+		public uint nUsedTime
+		{
+			get { return _nUsedTime; }
+			set { _nUsedTime = value; }
+		}
+		private uint _nUsedTime;
+		
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"nFinishTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((uint)0)]
+		public uint nFinishTime
+		{
+			get { return _nFinishTime; }
+			set { _nFinishTime = value; }
+		}
+		private uint _nFinishTime;
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

@@ -1,0 +1,776 @@
+using ProtoBuf; using ProtoBuf.Meta; using System; using System.Collections.Generic; namespace google.protobuf { public sealed partial class PBMessageSerializer : TypeModel {
+private static PMS2AOperateActionReq Read(PMS2AOperateActionReq message, ProtoReader reader) {
+    int field;
+    while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
+        case 1:
+{
+ if(((object)(message))==null)
+{
+ PMS2AOperateActionReq created = new PMS2AOperateActionReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nCMD = value;
+break;
+}
+
+        default:
+{
+ if(((object)(message))==null)
+{
+ PMS2AOperateActionReq created = new PMS2AOperateActionReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ reader.AppendExtensionData((IExtensible)(message));
+break;
+}
+}
+}
+ 
+ if(((object)(message))==null)
+{
+ PMS2AOperateActionReq created = new PMS2AOperateActionReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+
+ return message;
+}
+private static void Write(PMS2ARenderEditReq message, ProtoWriter writer) {
+    if(((object)(message)).GetType()!=typeof(PMS2ARenderEditReq))
+{
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2ARenderEditReq), ((object)(message)).GetType());
+}
+
+    string userName = message.strUserName;
+    if(userName==null) {
+    } else if(userName != "")
+{
+ ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+ ProtoWriter.WriteString(userName, writer);
+} else {
+    }
+    uint renderEditId = message.nRenderEditID;
+    if(renderEditId != 0)
+{
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(renderEditId, writer);
+} else {
+    }
+    string houseName = message.strHouseName;
+    if(houseName==null) {
+    } else if(houseName != "")
+{
+ ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+ ProtoWriter.WriteString(houseName, writer);
+} else {
+    }
+    string submitTime = message.strSubmitTime;
+    if(submitTime==null) {
+    } else if(submitTime != "")
+{
+ ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+ ProtoWriter.WriteString(submitTime, writer);
+} else {
+    }
+    uint waitTime = message.nWaitTime;
+    if(waitTime != 0)
+{
+ ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(waitTime, writer);
+} else {
+    }
+    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+private static PMS2ARenderEditReq Read(PMS2ARenderEditReq message, ProtoReader reader) {
+    int field;
+    while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
+        case 1:
+{
+ if(((object)(message))==null)
+{
+ PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ string value = reader.ReadString(); if(value != null)
+{
+ message.strUserName = value;
+}
+break;
+}
+
+        case 2:
+{
+ if(((object)(message))==null)
+{
+ PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nRenderEditID = value;
+break;
+}
+
+        case 3:
+{
+ if(((object)(message))==null)
+{
+ PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ string value = reader.ReadString(); if(value != null)
+{
+ message.strHouseName = value;
+}
+break;
+}
+
+        case 4:
+{
+ if(((object)(message))==null)
+{
+ PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ string value = reader.ReadString(); if(value != null)
+{
+ message.strSubmitTime = value;
+}
+break;
+}
+
+        case 5:
+{
+ if(((object)(message))==null)
+{
+ PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nWaitTime = value;
+break;
+}
+
+        default:
+{
+ if(((object)(message))==null)
+{
+ PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ reader.AppendExtensionData((IExtensible)(message));
+break;
+}
+}
+}
+ 
+ if(((object)(message))==null)
+{
+ PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+
+ return message;
+}
+private static void Write(PMS2ARenderEditRetRes message, ProtoWriter writer) {
+    if(((object)(message)).GetType()!=typeof(PMS2ARenderEditRetRes))
+{
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2ARenderEditRetRes), ((object)(message)).GetType());
+}
+
+    uint ret = message.nRet;
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(ret, writer);
+    uint retCode = message.nRetCode;
+    if(retCode != 0)
+{
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(retCode, writer);
+} else {
+    }
+    string retMsg = message.strRetMsg;
+    if(retMsg==null) {
+    } else if(retMsg != "")
+{
+ ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+ ProtoWriter.WriteString(retMsg, writer);
+} else {
+    }
+    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+private static PMS2ARenderEditRetRes Read(PMS2ARenderEditRetRes message, ProtoReader reader) {
+    int field;
+    while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
+        case 1:
+{
+ if(((object)(message))==null)
+{
+ PMS2ARenderEditRetRes created = new PMS2ARenderEditRetRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nRet = value;
+break;
+}
+
+        case 2:
+{
+ if(((object)(message))==null)
+{
+ PMS2ARenderEditRetRes created = new PMS2ARenderEditRetRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nRetCode = value;
+break;
+}
+
+        case 3:
+{
+ if(((object)(message))==null)
+{
+ PMS2ARenderEditRetRes created = new PMS2ARenderEditRetRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ string value = reader.ReadString(); if(value != null)
+{
+ message.strRetMsg = value;
+}
+break;
+}
+
+        default:
+{
+ if(((object)(message))==null)
+{
+ PMS2ARenderEditRetRes created = new PMS2ARenderEditRetRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ reader.AppendExtensionData((IExtensible)(message));
+break;
+}
+}
+}
+ 
+ if(((object)(message))==null)
+{
+ PMS2ARenderEditRetRes created = new PMS2ARenderEditRetRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+
+ return message;
+}
+private static void Write(PMS2AUnBindRes message, ProtoWriter writer) {
+    if(((object)(message)).GetType()!=typeof(PMS2AUnBindRes))
+{
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2AUnBindRes), ((object)(message)).GetType());
+}
+
+    uint ret = message.nRet;
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(ret, writer);
+    uint retCode = message.nRetCode;
+    if(retCode != 0)
+{
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(retCode, writer);
+} else {
+    }
+    string retMsg = message.strRetMsg;
+    if(retMsg==null) {
+    } else if(retMsg != "")
+{
+ ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+ ProtoWriter.WriteString(retMsg, writer);
+} else {
+    }
+    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+private static PMS2AUnBindRes Read(PMS2AUnBindRes message, ProtoReader reader) {
+    int field;
+    while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
+        case 1:
+{
+ if(((object)(message))==null)
+{
+ PMS2AUnBindRes created = new PMS2AUnBindRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nRet = value;
+break;
+}
+
+        case 2:
+{
+ if(((object)(message))==null)
+{
+ PMS2AUnBindRes created = new PMS2AUnBindRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nRetCode = value;
+break;
+}
+
+        case 3:
+{
+ if(((object)(message))==null)
+{
+ PMS2AUnBindRes created = new PMS2AUnBindRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ string value = reader.ReadString(); if(value != null)
+{
+ message.strRetMsg = value;
+}
+break;
+}
+
+        default:
+{
+ if(((object)(message))==null)
+{
+ PMS2AUnBindRes created = new PMS2AUnBindRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ reader.AppendExtensionData((IExtensible)(message));
+break;
+}
+}
+}
+ 
+ if(((object)(message))==null)
+{
+ PMS2AUnBindRes created = new PMS2AUnBindRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+
+ return message;
+}
+private static void Write(PMS2CHeartBeatRes message, ProtoWriter writer) {
+    if(((object)(message)).GetType()!=typeof(PMS2CHeartBeatRes))
+{
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CHeartBeatRes), ((object)(message)).GetType());
+}
+
+    uint ret = message.nRet;
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(ret, writer);
+    uint retCode = message.nRetCode;
+    if(retCode != 0)
+{
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(retCode, writer);
+} else {
+    }
+    string retMsg = message.strRetMsg;
+    if(retMsg==null) {
+    } else if(retMsg != "")
+{
+ ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+ ProtoWriter.WriteString(retMsg, writer);
+} else {
+    }
+    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+private static PMS2CHeartBeatRes Read(PMS2CHeartBeatRes message, ProtoReader reader) {
+    int field;
+    while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
+        case 1:
+{
+ if(((object)(message))==null)
+{
+ PMS2CHeartBeatRes created = new PMS2CHeartBeatRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nRet = value;
+break;
+}
+
+        case 2:
+{
+ if(((object)(message))==null)
+{
+ PMS2CHeartBeatRes created = new PMS2CHeartBeatRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nRetCode = value;
+break;
+}
+
+        case 3:
+{
+ if(((object)(message))==null)
+{
+ PMS2CHeartBeatRes created = new PMS2CHeartBeatRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ string value = reader.ReadString(); if(value != null)
+{
+ message.strRetMsg = value;
+}
+break;
+}
+
+        default:
+{
+ if(((object)(message))==null)
+{
+ PMS2CHeartBeatRes created = new PMS2CHeartBeatRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ reader.AppendExtensionData((IExtensible)(message));
+break;
+}
+}
+}
+ 
+ if(((object)(message))==null)
+{
+ PMS2CHeartBeatRes created = new PMS2CHeartBeatRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+
+ return message;
+}
+private static void Write(PMS2CRenderingBatchRes message, ProtoWriter writer) {
+    if(((object)(message)).GetType()!=typeof(PMS2CRenderingBatchRes))
+{
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CRenderingBatchRes), ((object)(message)).GetType());
+}
+
+    uint ret = message.nRet;
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(ret, writer);
+    uint retCode = message.nRetCode;
+    if(retCode != 0)
+{
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(retCode, writer);
+} else {
+    }
+    string retMsg = message.strRetMsg;
+    if(retMsg==null) {
+    } else if(retMsg != "")
+{
+ ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+ ProtoWriter.WriteString(retMsg, writer);
+} else {
+    }
+    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+private static PMS2CRenderingBatchRes Read(PMS2CRenderingBatchRes message, ProtoReader reader) {
+    int field;
+    while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
+        case 1:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingBatchRes created = new PMS2CRenderingBatchRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nRet = value;
+break;
+}
+
+        case 2:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingBatchRes created = new PMS2CRenderingBatchRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nRetCode = value;
+break;
+}
+
+        case 3:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingBatchRes created = new PMS2CRenderingBatchRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ string value = reader.ReadString(); if(value != null)
+{
+ message.strRetMsg = value;
+}
+break;
+}
+
+        default:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingBatchRes created = new PMS2CRenderingBatchRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ reader.AppendExtensionData((IExtensible)(message));
+break;
+}
+}
+}
+ 
+ if(((object)(message))==null)
+{
+ PMS2CRenderingBatchRes created = new PMS2CRenderingBatchRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+
+ return message;
+}
+private static void Write(PMS2CRenderingProReq message, ProtoWriter writer) {
+    if(((object)(message)).GetType()!=typeof(PMS2CRenderingProReq))
+{
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CRenderingProReq), ((object)(message)).GetType());
+}
+
+    uint renderId = message.nRenderID;
+    if(renderId != 0)
+{
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(renderId, writer);
+} else {
+    }
+    uint renderType = message.nRenderType;
+    if(renderType != 0)
+{
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(renderType, writer);
+} else {
+    }
+    uint predictionTime = message.nPredictionTime;
+    if(predictionTime != 0)
+{
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(predictionTime, writer);
+} else {
+    }
+    uint usedTime = message.nUsedTime;
+    if(usedTime != 0)
+{
+ ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(usedTime, writer);
+} else {
+    }
+    uint finishTime = message.nFinishTime;
+    if(finishTime != 0)
+{
+ ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(finishTime, writer);
+} else {
+    }
+    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+private static PMS2CRenderingProReq Read(PMS2CRenderingProReq message, ProtoReader reader) {
+    int field;
+    while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
+        case 1:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nRenderID = value;
+break;
+}
+
+        case 2:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nRenderType = value;
+break;
+}
+
+        case 3:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nPredictionTime = value;
+break;
+}
+
+        case 4:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nUsedTime = value;
+break;
+}
+
+        case 5:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nFinishTime = value;
+break;
+}
+
+        default:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ reader.AppendExtensionData((IExtensible)(message));
+break;
+}
+}
+}
+ 
+ if(((object)(message))==null)
+{
+ PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
+}
+
+ return message;
+}
+private static void Write(PMS2CRenderingRes message, ProtoWriter writer) {
+    if(((object)(message)).GetType()!=typeof(PMS2CRenderingRes))
+{
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CRenderingRes), ((object)(message)).GetType());
+}
+
+    uint ret = message.nRet;
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(ret, writer);
+    uint retCode = message.nRetCode;
+    if(retCode != 0)
+{
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(retCode, writer);
+} else {
+    }
+    string retMsg = message.strRetMsg;
+    if(retMsg==null) {
+    } else if(retMsg != "")
+{
+ ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+ ProtoWriter.WriteString(retMsg, writer);
+} else {
+    }
+    uint waitTime = message.nWaitTime;
+    if(waitTime != 0)
+{
+ ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(waitTime, writer);
+} else {
+    }
+    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+private static PMS2CRenderingRes Read(PMS2CRenderingRes message, ProtoReader reader) {
+    int field;
+    while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
+        case 1:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nRet = value;
+break;
+}
+
+        case 2:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nRetCode = value;
+break;
+}
+
+        case 3:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ string value = reader.ReadString(); if(value != null)
+{
+ message.strRetMsg = value;
+}
+break;
+}
+
+        case 4:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ uint value = reader.ReadUInt32();
+ message.nWaitTime = value;
+break;
+}
+
+        default:
+{
+ if(((object)(message))==null)
+{
+ PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+ reader.AppendExtensionData((IExtensible)(message));
+break;
+}
+}
+}
+ 
+ if(((object)(message))==null)
+{
+ PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
+}
+
+ return message;
+}
+private static void Write(PMS2CRenderingRetReq message, ProtoWriter writer) {
+    if(((object)(message)).GetType()!=typeof(PMS2CRenderingRetReq))
+{
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CRenderingRetReq), ((object)(message)).GetType());
+}
+
+    uint ret = message.nRet;
+    if(ret != 0)
+{
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(ret, writer);
+} else {
+    }
+    string retMsg = message.strRetMsg;
+    if(retMsg==null) {
+    } else if(retMsg != "")
+{
+ ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+ ProtoWriter.WriteString(retMsg, writer);
+} else {
+    }
+    uint renderId = message.nRenderID;
+    if(renderId != 0)
+{
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(renderId, writer);
+} else {
+    }
+    uint renderType = message.nRenderType;
+    if(renderType != 0)
+{
+ ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(renderType, writer);
+} else {
+    }
+    string urls = message.strURLs;
+    if(urls==null) {
+    } else if(urls != "")
+{
+ ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+ ProtoWriter.WriteString(urls, writer);
+} else {
+    }
+    uint panoramaId = message.nPanoramaID;
+    if(panoramaId != 0)
+{
+ ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(panoramaId, writer);
+} else {
+    }
+    uint renderTime = message.nRenderTime;
+    if(renderTime != 0)
+{
+ ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+ ProtoWriter.WriteUInt32(renderTime, writer);
+} else {
+    }
+    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+}}

@@ -1,0 +1,444 @@
+/// <summary> Represents a type-model and serializer for binary payloads </summary>
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+    private static global::google.protobuf.PMS2CRenderingRetReq Read(global::google.protobuf.PMS2CRenderingRetReq value, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            uint _;
+            switch (fieldNumber) {
+                case 1:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRet = _;
+                    continue;
+                case 2:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    string strRetMsg = source.ReadString();
+                    if (strRetMsg != null) value.strRetMsg = strRetMsg;
+                    continue;
+                case 3:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRenderID = _;
+                    continue;
+                case 4:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRenderType = _;
+                    continue;
+                case 5:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    string strURLs = source.ReadString();
+                    if (strURLs != null) value.strURLs = strURLs;
+                    continue;
+                case 6:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nPanoramaID = _;
+                    continue;
+                case 7:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRenderTime = _;
+                    continue;
+                default:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    source.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::google.protobuf.PMS2RBindAccountRes obj, ProtoBuf.ProtoWriter dest) {
+        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RBindAccountRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RBindAccountRes), ((object)obj).GetType());
+        uint nRet = obj.nRet;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
+        uint nRetCode = obj.nRetCode;
+        if (nRetCode != default(uint)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(nRetCode, dest);
+        }
+        string strRetMsg = obj.strRetMsg;
+        if (strRetMsg != null && strRetMsg != "") {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(strRetMsg, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    private static global::google.protobuf.PMS2RBindAccountRes Read(global::google.protobuf.PMS2RBindAccountRes value, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            uint _;
+            switch (fieldNumber) {
+                case 1:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRet = _;
+                    continue;
+                case 2:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRetCode = _;
+                    continue;
+                case 3:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    string strRetMsg = source.ReadString();
+                    if (strRetMsg != null) value.strRetMsg = strRetMsg;
+                    continue;
+                default:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    source.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if ((object)value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::google.protobuf.PMS2RCheckoutFinishReq obj, ProtoBuf.ProtoWriter dest) {
+        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RCheckoutFinishReq))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RCheckoutFinishReq), ((object)obj).GetType());
+        uint nRet = obj.nRet;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
+        uint nRetCode = obj.nRetCode;
+        if (nRetCode != default(uint)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(nRetCode, dest);
+        }
+        string strRetMsg = obj.strRetMsg;
+        if (strRetMsg != null && strRetMsg != "") {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(strRetMsg, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    private static global::google.protobuf.PMS2RCheckoutFinishReq Read(global::google.protobuf.PMS2RCheckoutFinishReq value, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            uint _;
+            switch (fieldNumber) {
+                case 1:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRet = _;
+                    continue;
+                case 2:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRetCode = _;
+                    continue;
+                case 3:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    string strRetMsg = source.ReadString();
+                    if (strRetMsg != null) value.strRetMsg = strRetMsg;
+                    continue;
+                default:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    source.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if ((object)value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::google.protobuf.PMS2RHeartBeatReq obj, ProtoBuf.ProtoWriter dest) {
+        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RHeartBeatReq))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RHeartBeatReq), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    private static global::google.protobuf.PMS2RHeartBeatReq Read(global::google.protobuf.PMS2RHeartBeatReq value, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
+                default:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RHeartBeatReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    source.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if ((object)value == null) { value = new global::google.protobuf.PMS2RHeartBeatReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::google.protobuf.PMS2ROperateActionReq obj, ProtoBuf.ProtoWriter dest) {
+        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2ROperateActionReq))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2ROperateActionReq), ((object)obj).GetType());
+        uint nCMD = obj.nCMD;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(nCMD, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    private static global::google.protobuf.PMS2ROperateActionReq Read(global::google.protobuf.PMS2ROperateActionReq value, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
+                case 1:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2ROperateActionReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    uint _ = source.ReadUInt32();
+                    value.nCMD = _;
+                    continue;
+                default:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2ROperateActionReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    source.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if ((object)value == null) { value = new global::google.protobuf.PMS2ROperateActionReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::google.protobuf.PMS2RRenderBindRes obj, ProtoBuf.ProtoWriter dest) {
+        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RRenderBindRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderBindRes), ((object)obj).GetType());
+        uint nRet = obj.nRet;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
+        uint nRetCode = obj.nRetCode;
+        if (nRetCode != default(uint)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(nRetCode, dest);
+        }
+        string strRetMsg = obj.strRetMsg;
+        if (strRetMsg != null && strRetMsg != "") {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(strRetMsg, dest);
+        }
+        uint nServerVersion = obj.nServerVersion;
+        if (nServerVersion != default(uint)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(nServerVersion, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    private static global::google.protobuf.PMS2RRenderBindRes Read(global::google.protobuf.PMS2RRenderBindRes value, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            uint _;
+            switch (fieldNumber) {
+                case 1:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRet = _;
+                    continue;
+                case 2:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRetCode = _;
+                    continue;
+                case 3:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    string strRetMsg = source.ReadString();
+                    if (strRetMsg != null) value.strRetMsg = strRetMsg;
+                    continue;
+                case 4:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nServerVersion = _;
+                    continue;
+                default:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    source.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::google.protobuf.PMS2RRenderCheckinRes obj, ProtoBuf.ProtoWriter dest) {
+        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RRenderCheckinRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderCheckinRes), ((object)obj).GetType());
+        uint nRet = obj.nRet;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
+        uint nRetCode = obj.nRetCode;
+        if (nRetCode != default(uint)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(nRetCode, dest);
+        }
+        string strRetMsg = obj.strRetMsg;
+        if (strRetMsg != null && strRetMsg != "") {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(strRetMsg, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    private static global::google.protobuf.PMS2RRenderCheckinRes Read(global::google.protobuf.PMS2RRenderCheckinRes value, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            uint _;
+            switch (fieldNumber) {
+                case 1:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRet = _;
+                    continue;
+                case 2:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRetCode = _;
+                    continue;
+                case 3:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    string strRetMsg = source.ReadString();
+                    if (strRetMsg != null) value.strRetMsg = strRetMsg;
+                    continue;
+                default:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    source.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::google.protobuf.PMS2RRenderingCancleRes obj, ProtoBuf.ProtoWriter dest) {
+        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RRenderingCancleRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderingCancleRes), ((object)obj).GetType());
+        uint nRet = obj.nRet;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
+        uint nRetCode = obj.nRetCode;
+        if (nRetCode != default(uint)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(nRetCode, dest);
+        }
+        string strRetMsg = obj.strRetMsg;
+        if (strRetMsg != null && strRetMsg != "") {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(strRetMsg, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    private static global::google.protobuf.PMS2RRenderingCancleRes Read(global::google.protobuf.PMS2RRenderingCancleRes value, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            uint _;
+            switch (fieldNumber) {
+                case 1:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRet = _;
+                    continue;
+                case 2:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRetCode = _;
+                    continue;
+                case 3:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    string strRetMsg = source.ReadString();
+                    if (strRetMsg != null) value.strRetMsg = strRetMsg;
+                    continue;
+                default:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    source.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::google.protobuf.PMS2RRenderingInsertRes obj, ProtoBuf.ProtoWriter dest) {
+        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RRenderingInsertRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderingInsertRes), ((object)obj).GetType());
+        uint nRet = obj.nRet;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
+        uint nRetCode = obj.nRetCode;
+        if (nRetCode != default(uint)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(nRetCode, dest);
+        }
+        string strRetMsg = obj.strRetMsg;
+        if (strRetMsg != null && strRetMsg != "") {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(strRetMsg, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    private static global::google.protobuf.PMS2RRenderingInsertRes Read(global::google.protobuf.PMS2RRenderingInsertRes value, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            uint _;
+            switch (fieldNumber) {
+                case 1:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRet = _;
+                    continue;
+                case 2:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRetCode = _;
+                    continue;
+                case 3:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    string strRetMsg = source.ReadString();
+                    if (strRetMsg != null) value.strRetMsg = strRetMsg;
+                    continue;
+                default:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    source.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::google.protobuf.PMS2RRenderingProRes obj, ProtoBuf.ProtoWriter dest) {
+        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RRenderingProRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderingProRes), ((object)obj).GetType());
+        uint nRet = obj.nRet;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
+        uint nRetCode = obj.nRetCode;
+        if (nRetCode != default(uint)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(nRetCode, dest);
+        }
+        string strRetMsg = obj.strRetMsg;
+        if (strRetMsg != null && strRetMsg != "") {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(strRetMsg, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    private static global::google.protobuf.PMS2RRenderingProRes Read(global::google.protobuf.PMS2RRenderingProRes value, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            uint _;
+            switch (fieldNumber) {
+                case 1:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRet = _;
+                    continue;
+                case 2:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    _ = source.ReadUInt32();
+                    value.nRetCode = _;
+                    continue;
+                case 3:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    string strRetMsg = source.ReadString();
+                    if (strRetMsg != null) value.strRetMsg = strRetMsg;
+                    continue;
+                default:
+                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    source.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+}
