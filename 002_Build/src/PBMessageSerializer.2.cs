@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class PBMessageSerializer : TypeModel
 {
-	protected int GetKeyImpl(Type type)
+	protected override int GetKeyImpl(Type type)
 	{
 		int result;
 		if (PBMessageSerializer.knownTypes.TryGetValue(type, out result))
@@ -14,7 +14,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		return -1;
 	}
 
-	protected internal void Serialize(int key, object value, ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoWriter dest)
 	{
 		switch (key)
 		{

@@ -292,31 +292,6 @@ namespace google.protobuf
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PMR2SUnBindAccountReq")]
-    public class PMR2SUnBindAccountReq : global::ProtoBuf.IExtensible
-    {
-        private string _strUnique = "";
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"strUnique", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue("")]
-        public string strUnique
-        {
-            get { return _strUnique; }
-            set { _strUnique = value; }
-        }
-        private string _strUserName = "";
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"strUserName", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue("")]
-        public string strUserName
-        {
-            get { return _strUserName; }
-            set { _strUserName = value; }
-        }
-        private global::ProtoBuf.IExtension extensionObject;
-
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PMS2RUnBindAccountRes")]
     public class PMS2RUnBindAccountRes : global::ProtoBuf.IExtensible
     {
@@ -591,65 +566,6 @@ namespace google.protobuf
             get { return _nRelationRenderID; }
             set { _nRelationRenderID = value; }
         }
-        private global::ProtoBuf.IExtension extensionObject;
-
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PMR2SRenderingRes")]
-    public class PMR2SRenderingRes : global::ProtoBuf.IExtensible
-    {
-        private uint _nRet;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"nRet", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public uint nRet
-        {
-            get { return _nRet; }
-            set { _nRet = value; }
-        }
-        private uint _nRetCode;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"nRetCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(default(uint))]
-        public uint nRetCode
-        {
-            get { return _nRetCode; }
-            set { _nRetCode = value; }
-        }
-
-        private string _strRetMsg = "";
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"strRetMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue("")]
-        public string strRetMsg
-        {
-            get { return _strRetMsg; }
-            set { _strRetMsg = value; }
-        }
-
-        private string _strUnique = "";
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"strUnique", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue("")]
-        public string strUnique
-        {
-            get { return _strUnique; }
-            set { _strUnique = value; }
-        }
-        private uint _nRenderID;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"nRenderID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(default(uint))]
-        public uint nRenderID
-        {
-            get { return _nRenderID; }
-            set { _nRenderID = value; }
-        }
-
-        private uint _nRelationRenderID;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"nRelationRenderID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(default(uint))]
-        public uint nRelationRenderID
-        {
-            get { return _nRelationRenderID; }
-            set { _nRelationRenderID = value; }
-        }
-
         private global::ProtoBuf.IExtension extensionObject;
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

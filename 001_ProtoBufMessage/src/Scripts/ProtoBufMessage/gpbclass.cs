@@ -148,43 +148,6 @@ namespace google.protobuf
             { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
   
-    [ProtoContract(Name=@"PMS2ADealRenderEditReq")]
-    [Serializable]
-    public class PMS2ADealRenderEditReq : IExtensible
-    {
-	
-        private uint _nRenderEditID;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"nRenderEditID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [DefaultValue((uint)0)]
-        public uint nRenderEditID
-        {
-            get { return _nRenderEditID; }
-            set { _nRenderEditID = value; }
-        }
-
-        private uint _nRetCode;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"nRetCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [DefaultValue((uint)0)]
-        public uint nRetCode
-        {
-            get { return _nRetCode; }
-            set { _nRetCode = value; }
-        }
-
-        private string _strRetMsg = "";
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"strRetMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [DefaultValue("")]
-        public string strRetMsg
-        {
-            get { return _strRetMsg; }
-            set { _strRetMsg = value; }
-        }
-
-        private IExtension extensionObject;
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-            { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-  
     [ProtoContract(Name=@"PMA2SDealRenderEditRes")]
     [Serializable]
     public class PMA2SDealRenderEditRes : IExtensible
@@ -223,24 +186,6 @@ namespace google.protobuf
         {
             get { return _strUnique; }
             set { _strUnique = value; }
-        }
-
-        private IExtension extensionObject;
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-            { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-  
-    [ProtoContract(Name=@"PMS2AOperateActionReq")]
-    [Serializable]
-    public class PMS2AOperateActionReq : IExtensible
-    {
-	
-        private uint _nCMD;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"nCMD", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public uint nCMD
-        {
-            get { return _nCMD; }
-            set { _nCMD = value; }
         }
 
         private IExtension extensionObject;

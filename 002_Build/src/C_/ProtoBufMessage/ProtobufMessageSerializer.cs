@@ -1,4 +1,4 @@
-using ProtoBuf; using ProtoBuf.Meta; using System; using System.Collections.Generic; namespace google.protobuf { public sealed partial class PBMessageSerializer : TypeModel {
+using ProtoBuf; using ProtoBuf.Meta; using System; using System.Collections.Generic; using google.protobuf; public sealed partial class PBMessageSerializer : TypeModel {
 private static PMS2AOperateActionReq Read(PMS2AOperateActionReq message, ProtoReader reader) {
     int field;
     while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
@@ -773,4 +773,4 @@ private static void Write(PMS2CRenderingRetReq message, ProtoWriter writer) {
     }
     ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
 }
-}}
+}

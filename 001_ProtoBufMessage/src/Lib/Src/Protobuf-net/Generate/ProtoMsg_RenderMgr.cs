@@ -113,46 +113,6 @@ namespace google.protobuf
         private ProtoBuf.IExtension extensionObject;
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
-    [ProtoBuf.ProtoContract(Name = @"PMR2SRenderingTimeOutRes")]
-    [System.Serializable]
-    public partial class PMR2SRenderingTimeOutRes : ProtoBuf.IExtensible
-    {
-        public PMR2SRenderingTimeOutRes() { }
-
-        private uint _nRet;
-        [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"nRet", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-        public uint nRet
-        {
-            get { return _nRet; }
-            set { _nRet = value; }
-        }
-        private uint _nRetCode = default(uint);
-        [ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"nRetCode", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue(default(uint))]
-        public uint nRetCode
-        {
-            get { return _nRetCode; }
-            set { _nRetCode = value; }
-        }
-        private string _strRetMsg = "";
-        [ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"strRetMsg", DataFormat = ProtoBuf.DataFormat.Default)]
-        [System.ComponentModel.DefaultValue("")]
-        public string strRetMsg
-        {
-            get { return _strRetMsg; }
-            set { _strRetMsg = value; }
-        }
-        private string _strUnique = "";
-        [ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"strUnique", DataFormat = ProtoBuf.DataFormat.Default)]
-        [System.ComponentModel.DefaultValue("")]
-        public string strUnique
-        {
-            get { return _strUnique; }
-            set { _strUnique = value; }
-        }
-        private ProtoBuf.IExtension extensionObject;
-        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
 
     //ar渲染器插入请求
     [ProtoBuf.ProtoContract(Name = @"PMR2SRenderingInsertReq")]
@@ -468,39 +428,6 @@ namespace google.protobuf
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [ProtoBuf.ProtoContract(Name = @"PMS2ABindRes")]
-    [System.Serializable]
-    public partial class PMS2ABindRes : ProtoBuf.IExtensible
-    {
-        public PMS2ABindRes() { }
-
-        private uint _nRet;
-        [ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"nRet", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-        public uint nRet
-        {
-            get { return _nRet; }
-            set { _nRet = value; }
-        }
-        private uint _nRetCode = default(uint);
-        [ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"nRetCode", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue(default(uint))]
-        public uint nRetCode
-        {
-            get { return _nRetCode; }
-            set { _nRetCode = value; }
-        }
-        private string _strRetMsg = "";
-        [ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"strRetMsg", DataFormat = ProtoBuf.DataFormat.Default)]
-        [System.ComponentModel.DefaultValue("")]
-        public string strRetMsg
-        {
-            get { return _strRetMsg; }
-            set { _strRetMsg = value; }
-        }
-        private ProtoBuf.IExtension extensionObject;
-        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     #endregion
     #region S>>A
     [ProtoBuf.ProtoContract(Name = @"PMA2SUnBindReq")]
@@ -558,16 +485,6 @@ namespace google.protobuf
             get { return _strRetMsg; }
             set { _strRetMsg = value; }
         }
-        private ProtoBuf.IExtension extensionObject;
-        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [ProtoBuf.ProtoContract(Name = @"PMS2AHeartBeatReq")]
-    [System.Serializable]
-    public partial class PMS2AHeartBeatReq : ProtoBuf.IExtensible
-    {
-        public PMS2AHeartBeatReq() { }
-
         private ProtoBuf.IExtension extensionObject;
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }

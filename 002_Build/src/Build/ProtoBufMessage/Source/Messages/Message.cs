@@ -664,6 +664,11 @@ namespace google.protobuf
             else
                 return null;
         }
+        //包头长度，固定128字节
+        public static int GetHeaderLen()
+        {
+            return 128;
+        }
         #region pb_property_support
         private uint? __pbn__nPackSize;
         private uint? __pbn__nServiceCode;
