@@ -616,7 +616,7 @@ namespace google.protobuf
             ProtoBuf.Serializer.Serialize<PB_DPMSG>(ms, this);
 
             nPackSize = Convert.ToUInt32(ms.Length + PB_DPMSG.GetHeaderLen());
-            bReturn = ms.ToArray();
+            bReturn = new byte[PB_DPMSG.GetHeaderLen()].Concat(ms.ToArray()).ToArray();
             byte[] bPackSize = new byte[4];
 
             bPackSize = BitConverter.GetBytes(nPackSize);
