@@ -55,6 +55,8 @@ public class SerializerTests
         AssertSameFields(msg, Decode(Model, bytes, type));
         AssertSameFields(msg, Decode(runtime, bytes, type));
         Assert.Equal(Encode(runtime, msg), bytes);
+        // with every field at its default, only the required ones are written
+        Assert.Equal(Encode(runtime, Activator.CreateInstance(type)), Encode(Model, Activator.CreateInstance(type)));
     }
 
     [Theory, MemberData(nameof(MessageTypes))]

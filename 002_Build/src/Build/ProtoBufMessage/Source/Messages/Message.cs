@@ -31,7 +31,7 @@ namespace google.protobuf
 		/// <summary>
 		/// 仅对业务逻辑服务，自定义响应码，nRet非0时该字段无效
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"nRetCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"nRetCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint nRetCode
 		{
@@ -42,7 +42,7 @@ namespace google.protobuf
 		/// <summary>
 		/// 返回消息提示，nRet非0时为错误描述
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"strRetMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"strRetMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string strRetMsg
 		{
@@ -53,7 +53,7 @@ namespace google.protobuf
 		/// <summary>
 		/// 唯一检索号，类似于GUID
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"strUnique", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"strUnique", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string strUnique
 		{
@@ -64,7 +64,7 @@ namespace google.protobuf
 		/// <summary>
 		/// 3D渲染请求编号
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"nRenderID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"nRenderID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint nRenderID
 		{
@@ -75,7 +75,7 @@ namespace google.protobuf
 		/// <summary>
 		/// 3D渲染关联请求编号，0代表无关联请求
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"nRelationRenderID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"nRelationRenderID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint nRelationRenderID
 		{
