@@ -11,14 +11,16 @@ public class PacketTests
     public void SerializedBlockReadsBack()
     {
         PB_DPMSG msg = new PB_DPMSG { nServiceCode = 3, nMsgCode = 9, nReserve1 = 5 };
+
+        byte[] block = msg.Serialize();
         MemoryStream body = new MemoryStream();
         Serializer.Serialize(body, msg);
 
-        byte[] block = msg.Serialize();
-
-        Assert.Equal(128 + body.Length, block.Length);
+        Assert.Equal(body.ToArray(), block.Skip(128));
         Assert.Equal(BitConverter.GetBytes(block.Length).Reverse(), block.Take(4));
+        Assert.Equal(block, msg.Serialize());
         PB_DPMSG back = PB_DPMSG.DeSerialize(block);
+        Assert.Equal((uint)block.Length, back.nPackSize); // the body carries the same size as the header
         Assert.Equal(3u, back.nServiceCode);
         Assert.Equal(9u, back.nMsgCode);
         Assert.Equal(5u, back.nReserve1);

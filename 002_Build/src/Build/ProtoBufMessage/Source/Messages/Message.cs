@@ -613,9 +613,15 @@ namespace google.protobuf
         {
             byte[] bReturn;
             MemoryStream ms = new MemoryStream();
-            ProtoBuf.Serializer.Serialize<PB_DPMSG>(ms, this);
+            uint nBodyPackSize;
+            do//包体也含nPackSize，重复序列化直到其与实际包长一致
+            {
+                nBodyPackSize = nPackSize;
+                ms.SetLength(0);
+                ProtoBuf.Serializer.Serialize<PB_DPMSG>(ms, this);
 
-            nPackSize = Convert.ToUInt32(ms.Length + PB_DPMSG.GetHeaderLen());
+                nPackSize = Convert.ToUInt32(ms.Length + PB_DPMSG.GetHeaderLen());
+            } while (nPackSize != nBodyPackSize);
             bReturn = new byte[PB_DPMSG.GetHeaderLen()].Concat(ms.ToArray()).ToArray();
             byte[] bPackSize = new byte[4];
 
