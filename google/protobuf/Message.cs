@@ -623,9 +623,7 @@ namespace google.protobuf
                 nPackSize = Convert.ToUInt32(ms.Length + PB_DPMSG.GetHeaderLen());
             } while (nPackSize != nBodyPackSize);
             bReturn = new byte[PB_DPMSG.GetHeaderLen()].Concat(ms.ToArray()).ToArray();
-            byte[] bPackSize = new byte[4];
-
-            bPackSize = BitConverter.GetBytes(nPackSize);
+            byte[] bPackSize = BitConverter.GetBytes(nPackSize);
             Array.Reverse(bPackSize);
             for (int i = 0; i < 4; ++i)
             {
@@ -654,15 +652,13 @@ namespace google.protobuf
 
             if (nBlockLen > 0)
             {
-                if ((long)nBlockLen < (long)PB_DPMSG.GetHeaderLen() || (long)nBlockLen > (long)bBlock.Length)
+                if (nBlockLen < PB_DPMSG.GetHeaderLen() || nBlockLen > bBlock.Length)
                 {
                     return null;
                 }
                 MemoryStream ms = new MemoryStream(bBlock, PB_DPMSG.GetHeaderLen(),
                     (int)(nBlockLen - PB_DPMSG.GetHeaderLen()));//，第一版文档中包头是128字节、 包体长度不定，最大化不超过65535，所以nBlockLen最大65535+128byte
-                PB_DPMSG c = new PB_DPMSG();
-
-                c = Serializer.Deserialize<PB_DPMSG>(ms);
+                PB_DPMSG c = Serializer.Deserialize<PB_DPMSG>(ms);
 
                 ms.Close();
                 return c;
