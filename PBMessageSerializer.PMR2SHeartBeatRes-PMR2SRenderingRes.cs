@@ -46,7 +46,6 @@ public sealed partial class PBMessageSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			uint val_nRet__5 = 0u;
 			switch (num)
 			{
 				case 1:
@@ -56,8 +55,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nRet__5 = source.ReadUInt32();
-					obj.nRet = val_nRet__5;
+					obj.nRet = source.ReadUInt32();
 					continue;
 				case 2:
 					if (obj == null)
@@ -66,8 +64,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nRet__5 = source.ReadUInt32();
-					obj.nRetCode = val_nRet__5;
+					obj.nRetCode = source.ReadUInt32();
 					continue;
 				case 3:
 					if (obj == null)
@@ -158,7 +155,6 @@ public sealed partial class PBMessageSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			uint val_nRet__5 = 0u;
 			switch (num)
 			{
 				case 1:
@@ -168,8 +164,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nRet__5 = source.ReadUInt32();
-					obj.nRet = val_nRet__5;
+					obj.nRet = source.ReadUInt32();
 					continue;
 				case 2:
 					if (obj == null)
@@ -178,8 +173,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nRet__5 = source.ReadUInt32();
-					obj.nRetCode = val_nRet__5;
+					obj.nRetCode = source.ReadUInt32();
 					continue;
 				case 3:
 					if (obj == null)
@@ -311,9 +305,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			string val_strUnique__10 = null;
-			uint val_nWay__11 = 0u;
-			ulong val_nJobType__12 = 0u;
+			string text;
 			switch (num)
 			{
 				case 1:
@@ -323,10 +315,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_strUnique__10 = source.ReadString();
-					if (val_strUnique__10 != null)
+					text = source.ReadString();
+					if (text != null)
 					{
-						obj.strUnique = val_strUnique__10;
+						obj.strUnique = text;
 					}
 					continue;
 				case 2:
@@ -336,8 +328,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nWay__11 = source.ReadUInt32();
-					obj.nWay = val_nWay__11;
+					obj.nWay = source.ReadUInt32();
 					continue;
 				case 3:
 					if (obj == null)
@@ -346,10 +337,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_strUnique__10 = source.ReadString();
-					if (val_strUnique__10 != null)
+					text = source.ReadString();
+					if (text != null)
 					{
-						obj.strVersion = val_strUnique__10;
+						obj.strVersion = text;
 					}
 					continue;
 				case 4:
@@ -359,8 +350,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nJobType__12 = source.ReadUInt64();
-					obj.nJobType = val_nJobType__12;
+					obj.nJobType = source.ReadUInt64();
 					continue;
 				case 5:
 					if (obj == null)
@@ -369,10 +359,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_strUnique__10 = source.ReadString();
-					if (val_strUnique__10 != null)
+					text = source.ReadString();
+					if (text != null)
 					{
-						obj.strLocalIP = val_strUnique__10;
+						obj.strLocalIP = text;
 					}
 					continue;
 				case 6:
@@ -382,8 +372,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nWay__11 = source.ReadUInt32();
-					obj.nFixedScene = val_nWay__11;
+					obj.nFixedScene = source.ReadUInt32();
 					continue;
 				case 7:
 					if (obj == null)
@@ -392,8 +381,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nWay__11 = source.ReadUInt32();
-					obj.nFixedSchemeID = val_nWay__11;
+					obj.nFixedSchemeID = source.ReadUInt32();
 					continue;
 				case 8:
 					if (obj == null)
@@ -402,8 +390,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nWay__11 = source.ReadUInt32();
-					obj.nBelongType = val_nWay__11;
+					obj.nBelongType = source.ReadUInt32();
 					continue;
 				case 9:
 					if (obj == null)
@@ -412,8 +399,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nJobType__12 = source.ReadUInt64();
-					obj.nReverseJobType = val_nJobType__12;
+					obj.nReverseJobType = source.ReadUInt64();
 					continue;
 				default:
 					if (obj == null)
@@ -467,7 +453,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			string val_strUnique__3 = null;
+			string text;
 			switch (num)
 			{
 				case 1:
@@ -477,10 +463,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_strUnique__3 = source.ReadString();
-					if (val_strUnique__3 != null)
+					text = source.ReadString();
+					if (text != null)
 					{
-						obj.strUnique = val_strUnique__3;
+						obj.strUnique = text;
 					}
 					continue;
 				case 2:
@@ -490,10 +476,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_strUnique__3 = source.ReadString();
-					if (val_strUnique__3 != null)
+					text = source.ReadString();
+					if (text != null)
 					{
-						obj.strTimeCode = val_strUnique__3;
+						obj.strTimeCode = text;
 					}
 					continue;
 				default:
@@ -545,7 +531,6 @@ public sealed partial class PBMessageSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			uint val_nRenderID__4 = 0u;
 			switch (num)
 			{
 				case 1:
@@ -568,8 +553,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nRenderID__4 = source.ReadUInt32();
-					obj.nRenderID = val_nRenderID__4;
+					obj.nRenderID = source.ReadUInt32();
 					continue;
 				default:
 					if (obj == null)
@@ -627,7 +611,6 @@ public sealed partial class PBMessageSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			uint val_nRenderID__5 = 0u;
 			switch (num)
 			{
 				case 1:
@@ -650,8 +633,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nRenderID__5 = source.ReadUInt32();
-					obj.nRenderID = val_nRenderID__5;
+					obj.nRenderID = source.ReadUInt32();
 					continue;
 				case 3:
 					if (obj == null)
@@ -660,8 +642,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nRenderID__5 = source.ReadUInt32();
-					obj.nInsertedRenderID = val_nRenderID__5;
+					obj.nInsertedRenderID = source.ReadUInt32();
 					continue;
 				default:
 					if (obj == null)
@@ -747,7 +728,6 @@ public sealed partial class PBMessageSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			uint val_nRenderID__8 = 0u;
 			switch (num)
 			{
 				case 1:
@@ -770,8 +750,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nRenderID__8 = source.ReadUInt32();
-					obj.nRenderID = val_nRenderID__8;
+					obj.nRenderID = source.ReadUInt32();
 					continue;
 				case 3:
 					if (obj == null)
@@ -780,8 +759,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nRenderID__8 = source.ReadUInt32();
-					obj.nRenderType = val_nRenderID__8;
+					obj.nRenderType = source.ReadUInt32();
 					continue;
 				case 4:
 					if (obj == null)
@@ -790,8 +768,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nRenderID__8 = source.ReadUInt32();
-					obj.nPredictionTime = val_nRenderID__8;
+					obj.nPredictionTime = source.ReadUInt32();
 					continue;
 				case 5:
 					if (obj == null)
@@ -800,8 +777,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nRenderID__8 = source.ReadUInt32();
-					obj.nUsedTime = val_nRenderID__8;
+					obj.nUsedTime = source.ReadUInt32();
 					continue;
 				case 6:
 					if (obj == null)
@@ -810,8 +786,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nRenderID__8 = source.ReadUInt32();
-					obj.nFinishTime = val_nRenderID__8;
+					obj.nFinishTime = source.ReadUInt32();
 					continue;
 				case 7:
 					if (obj == null)
@@ -820,8 +795,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					val_nRenderID__8 = source.ReadUInt32();
-					obj.nRelationRenderID = val_nRenderID__8;
+					obj.nRelationRenderID = source.ReadUInt32();
 					continue;
 				default:
 					if (obj == null)
