@@ -3,12 +3,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static global::google.protobuf.PMS2CRenderingRetReq Read(global::google.protobuf.PMS2CRenderingRetReq value, ProtoBuf.ProtoReader source) {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            uint _;
             switch (fieldNumber) {
                 case 1:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRet = _;
+                    value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -17,13 +15,11 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 3:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRenderID = _;
+                    value.nRenderID = source.ReadUInt32();
                     continue;
                 case 4:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRenderType = _;
+                    value.nRenderType = source.ReadUInt32();
                     continue;
                 case 5:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -32,13 +28,11 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 6:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nPanoramaID = _;
+                    value.nPanoramaID = source.ReadUInt32();
                     continue;
                 case 7:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRenderTime = _;
+                    value.nRenderTime = source.ReadUInt32();
                     continue;
                 default:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -71,17 +65,14 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static global::google.protobuf.PMS2RBindAccountRes Read(global::google.protobuf.PMS2RBindAccountRes value, ProtoBuf.ProtoReader source) {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            uint _;
             switch (fieldNumber) {
                 case 1:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRet = _;
+                    value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRetCode = _;
+                    value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -119,17 +110,14 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static global::google.protobuf.PMS2RCheckoutFinishReq Read(global::google.protobuf.PMS2RCheckoutFinishReq value, ProtoBuf.ProtoReader source) {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            uint _;
             switch (fieldNumber) {
                 case 1:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRet = _;
+                    value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRetCode = _;
+                    value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -179,8 +167,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2ROperateActionReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    uint _ = source.ReadUInt32();
-                    value.nCMD = _;
+                    value.nCMD = source.ReadUInt32();
                     continue;
                 default:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2ROperateActionReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -218,17 +205,14 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static global::google.protobuf.PMS2RRenderBindRes Read(global::google.protobuf.PMS2RRenderBindRes value, ProtoBuf.ProtoReader source) {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            uint _;
             switch (fieldNumber) {
                 case 1:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRet = _;
+                    value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRetCode = _;
+                    value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -237,8 +221,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 4:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nServerVersion = _;
+                    value.nServerVersion = source.ReadUInt32();
                     continue;
                 default:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -271,17 +254,14 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static global::google.protobuf.PMS2RRenderCheckinRes Read(global::google.protobuf.PMS2RRenderCheckinRes value, ProtoBuf.ProtoReader source) {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            uint _;
             switch (fieldNumber) {
                 case 1:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRet = _;
+                    value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRetCode = _;
+                    value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -319,17 +299,14 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static global::google.protobuf.PMS2RRenderingCancleRes Read(global::google.protobuf.PMS2RRenderingCancleRes value, ProtoBuf.ProtoReader source) {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            uint _;
             switch (fieldNumber) {
                 case 1:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRet = _;
+                    value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRetCode = _;
+                    value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -367,17 +344,14 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static global::google.protobuf.PMS2RRenderingInsertRes Read(global::google.protobuf.PMS2RRenderingInsertRes value, ProtoBuf.ProtoReader source) {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            uint _;
             switch (fieldNumber) {
                 case 1:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRet = _;
+                    value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRetCode = _;
+                    value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -415,17 +389,14 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static global::google.protobuf.PMS2RRenderingProRes Read(global::google.protobuf.PMS2RRenderingProRes value, ProtoBuf.ProtoReader source) {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            uint _;
             switch (fieldNumber) {
                 case 1:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRet = _;
+                    value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    _ = source.ReadUInt32();
-                    value.nRetCode = _;
+                    value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
                     if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
