@@ -4,7 +4,7 @@ private static PMS2AOperateActionReq Read(PMS2AOperateActionReq message, ProtoRe
     while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
         case 1:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2AOperateActionReq created = new PMS2AOperateActionReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -15,17 +15,17 @@ break;
 
         default:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2AOperateActionReq created = new PMS2AOperateActionReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
- reader.AppendExtensionData((IExtensible)(message));
+ reader.AppendExtensionData(message);
 break;
 }
 }
 }
  
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2AOperateActionReq created = new PMS2AOperateActionReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -33,57 +33,49 @@ break;
  return message;
 }
 private static void Write(PMS2ARenderEditReq message, ProtoWriter writer) {
-    if(((object)(message)).GetType()!=typeof(PMS2ARenderEditReq))
+    if(message.GetType()!=typeof(PMS2ARenderEditReq))
 {
- TypeModel.ThrowUnexpectedSubtype(typeof(PMS2ARenderEditReq), ((object)(message)).GetType());
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2ARenderEditReq), message.GetType());
 }
 
     string userName = message.strUserName;
-    if(userName==null) {
-    } else if(userName != "")
+    if(userName != null && userName != "")
 {
  ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
  ProtoWriter.WriteString(userName, writer);
-} else {
-    }
+}
     uint renderEditId = message.nRenderEditID;
     if(renderEditId != 0)
 {
  ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(renderEditId, writer);
-} else {
-    }
+}
     string houseName = message.strHouseName;
-    if(houseName==null) {
-    } else if(houseName != "")
+    if(houseName != null && houseName != "")
 {
  ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
  ProtoWriter.WriteString(houseName, writer);
-} else {
-    }
+}
     string submitTime = message.strSubmitTime;
-    if(submitTime==null) {
-    } else if(submitTime != "")
+    if(submitTime != null && submitTime != "")
 {
  ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
  ProtoWriter.WriteString(submitTime, writer);
-} else {
-    }
+}
     uint waitTime = message.nWaitTime;
     if(waitTime != 0)
 {
  ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(waitTime, writer);
-} else {
-    }
-    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+    ProtoWriter.AppendExtensionData(message, writer);
 }
 private static PMS2ARenderEditReq Read(PMS2ARenderEditReq message, ProtoReader reader) {
     int field;
     while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
         case 1:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -96,7 +88,7 @@ break;
 
         case 2:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -107,7 +99,7 @@ break;
 
         case 3:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -120,7 +112,7 @@ break;
 
         case 4:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -133,7 +125,7 @@ break;
 
         case 5:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -144,17 +136,17 @@ break;
 
         default:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
- reader.AppendExtensionData((IExtensible)(message));
+ reader.AppendExtensionData(message);
 break;
 }
 }
 }
  
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -162,9 +154,9 @@ break;
  return message;
 }
 private static void Write(PMS2ARenderEditRetRes message, ProtoWriter writer) {
-    if(((object)(message)).GetType()!=typeof(PMS2ARenderEditRetRes))
+    if(message.GetType()!=typeof(PMS2ARenderEditRetRes))
 {
- TypeModel.ThrowUnexpectedSubtype(typeof(PMS2ARenderEditRetRes), ((object)(message)).GetType());
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2ARenderEditRetRes), message.GetType());
 }
 
     uint ret = message.nRet;
@@ -175,24 +167,21 @@ private static void Write(PMS2ARenderEditRetRes message, ProtoWriter writer) {
 {
  ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(retCode, writer);
-} else {
-    }
+}
     string retMsg = message.strRetMsg;
-    if(retMsg==null) {
-    } else if(retMsg != "")
+    if(retMsg != null && retMsg != "")
 {
  ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
  ProtoWriter.WriteString(retMsg, writer);
-} else {
-    }
-    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+    ProtoWriter.AppendExtensionData(message, writer);
 }
 private static PMS2ARenderEditRetRes Read(PMS2ARenderEditRetRes message, ProtoReader reader) {
     int field;
     while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
         case 1:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2ARenderEditRetRes created = new PMS2ARenderEditRetRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -203,7 +192,7 @@ break;
 
         case 2:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2ARenderEditRetRes created = new PMS2ARenderEditRetRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -214,7 +203,7 @@ break;
 
         case 3:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2ARenderEditRetRes created = new PMS2ARenderEditRetRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -227,17 +216,17 @@ break;
 
         default:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2ARenderEditRetRes created = new PMS2ARenderEditRetRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- reader.AppendExtensionData((IExtensible)(message));
+ reader.AppendExtensionData(message);
 break;
 }
 }
 }
  
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2ARenderEditRetRes created = new PMS2ARenderEditRetRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -245,9 +234,9 @@ break;
  return message;
 }
 private static void Write(PMS2AUnBindRes message, ProtoWriter writer) {
-    if(((object)(message)).GetType()!=typeof(PMS2AUnBindRes))
+    if(message.GetType()!=typeof(PMS2AUnBindRes))
 {
- TypeModel.ThrowUnexpectedSubtype(typeof(PMS2AUnBindRes), ((object)(message)).GetType());
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2AUnBindRes), message.GetType());
 }
 
     uint ret = message.nRet;
@@ -258,24 +247,21 @@ private static void Write(PMS2AUnBindRes message, ProtoWriter writer) {
 {
  ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(retCode, writer);
-} else {
-    }
+}
     string retMsg = message.strRetMsg;
-    if(retMsg==null) {
-    } else if(retMsg != "")
+    if(retMsg != null && retMsg != "")
 {
  ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
  ProtoWriter.WriteString(retMsg, writer);
-} else {
-    }
-    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+    ProtoWriter.AppendExtensionData(message, writer);
 }
 private static PMS2AUnBindRes Read(PMS2AUnBindRes message, ProtoReader reader) {
     int field;
     while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
         case 1:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2AUnBindRes created = new PMS2AUnBindRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -286,7 +272,7 @@ break;
 
         case 2:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2AUnBindRes created = new PMS2AUnBindRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -297,7 +283,7 @@ break;
 
         case 3:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2AUnBindRes created = new PMS2AUnBindRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -310,17 +296,17 @@ break;
 
         default:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2AUnBindRes created = new PMS2AUnBindRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- reader.AppendExtensionData((IExtensible)(message));
+ reader.AppendExtensionData(message);
 break;
 }
 }
 }
  
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2AUnBindRes created = new PMS2AUnBindRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -328,9 +314,9 @@ break;
  return message;
 }
 private static void Write(PMS2CHeartBeatRes message, ProtoWriter writer) {
-    if(((object)(message)).GetType()!=typeof(PMS2CHeartBeatRes))
+    if(message.GetType()!=typeof(PMS2CHeartBeatRes))
 {
- TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CHeartBeatRes), ((object)(message)).GetType());
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CHeartBeatRes), message.GetType());
 }
 
     uint ret = message.nRet;
@@ -341,24 +327,21 @@ private static void Write(PMS2CHeartBeatRes message, ProtoWriter writer) {
 {
  ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(retCode, writer);
-} else {
-    }
+}
     string retMsg = message.strRetMsg;
-    if(retMsg==null) {
-    } else if(retMsg != "")
+    if(retMsg != null && retMsg != "")
 {
  ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
  ProtoWriter.WriteString(retMsg, writer);
-} else {
-    }
-    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+    ProtoWriter.AppendExtensionData(message, writer);
 }
 private static PMS2CHeartBeatRes Read(PMS2CHeartBeatRes message, ProtoReader reader) {
     int field;
     while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
         case 1:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CHeartBeatRes created = new PMS2CHeartBeatRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -369,7 +352,7 @@ break;
 
         case 2:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CHeartBeatRes created = new PMS2CHeartBeatRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -380,7 +363,7 @@ break;
 
         case 3:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CHeartBeatRes created = new PMS2CHeartBeatRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -393,17 +376,17 @@ break;
 
         default:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CHeartBeatRes created = new PMS2CHeartBeatRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- reader.AppendExtensionData((IExtensible)(message));
+ reader.AppendExtensionData(message);
 break;
 }
 }
 }
  
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CHeartBeatRes created = new PMS2CHeartBeatRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -411,9 +394,9 @@ break;
  return message;
 }
 private static void Write(PMS2CRenderingBatchRes message, ProtoWriter writer) {
-    if(((object)(message)).GetType()!=typeof(PMS2CRenderingBatchRes))
+    if(message.GetType()!=typeof(PMS2CRenderingBatchRes))
 {
- TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CRenderingBatchRes), ((object)(message)).GetType());
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CRenderingBatchRes), message.GetType());
 }
 
     uint ret = message.nRet;
@@ -424,24 +407,21 @@ private static void Write(PMS2CRenderingBatchRes message, ProtoWriter writer) {
 {
  ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(retCode, writer);
-} else {
-    }
+}
     string retMsg = message.strRetMsg;
-    if(retMsg==null) {
-    } else if(retMsg != "")
+    if(retMsg != null && retMsg != "")
 {
  ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
  ProtoWriter.WriteString(retMsg, writer);
-} else {
-    }
-    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+    ProtoWriter.AppendExtensionData(message, writer);
 }
 private static PMS2CRenderingBatchRes Read(PMS2CRenderingBatchRes message, ProtoReader reader) {
     int field;
     while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
         case 1:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingBatchRes created = new PMS2CRenderingBatchRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -452,7 +432,7 @@ break;
 
         case 2:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingBatchRes created = new PMS2CRenderingBatchRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -463,7 +443,7 @@ break;
 
         case 3:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingBatchRes created = new PMS2CRenderingBatchRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -476,17 +456,17 @@ break;
 
         default:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingBatchRes created = new PMS2CRenderingBatchRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- reader.AppendExtensionData((IExtensible)(message));
+ reader.AppendExtensionData(message);
 break;
 }
 }
 }
  
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingBatchRes created = new PMS2CRenderingBatchRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -494,9 +474,9 @@ break;
  return message;
 }
 private static void Write(PMS2CRenderingProReq message, ProtoWriter writer) {
-    if(((object)(message)).GetType()!=typeof(PMS2CRenderingProReq))
+    if(message.GetType()!=typeof(PMS2CRenderingProReq))
 {
- TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CRenderingProReq), ((object)(message)).GetType());
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CRenderingProReq), message.GetType());
 }
 
     uint renderId = message.nRenderID;
@@ -504,44 +484,39 @@ private static void Write(PMS2CRenderingProReq message, ProtoWriter writer) {
 {
  ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(renderId, writer);
-} else {
-    }
+}
     uint renderType = message.nRenderType;
     if(renderType != 0)
 {
  ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(renderType, writer);
-} else {
-    }
+}
     uint predictionTime = message.nPredictionTime;
     if(predictionTime != 0)
 {
  ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(predictionTime, writer);
-} else {
-    }
+}
     uint usedTime = message.nUsedTime;
     if(usedTime != 0)
 {
  ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(usedTime, writer);
-} else {
-    }
+}
     uint finishTime = message.nFinishTime;
     if(finishTime != 0)
 {
  ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(finishTime, writer);
-} else {
-    }
-    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+    ProtoWriter.AppendExtensionData(message, writer);
 }
 private static PMS2CRenderingProReq Read(PMS2CRenderingProReq message, ProtoReader reader) {
     int field;
     while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
         case 1:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -552,7 +527,7 @@ break;
 
         case 2:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -563,7 +538,7 @@ break;
 
         case 3:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -574,7 +549,7 @@ break;
 
         case 4:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -585,7 +560,7 @@ break;
 
         case 5:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -596,17 +571,17 @@ break;
 
         default:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
- reader.AppendExtensionData((IExtensible)(message));
+ reader.AppendExtensionData(message);
 break;
 }
 }
 }
  
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -614,9 +589,9 @@ break;
  return message;
 }
 private static void Write(PMS2CRenderingRes message, ProtoWriter writer) {
-    if(((object)(message)).GetType()!=typeof(PMS2CRenderingRes))
+    if(message.GetType()!=typeof(PMS2CRenderingRes))
 {
- TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CRenderingRes), ((object)(message)).GetType());
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CRenderingRes), message.GetType());
 }
 
     uint ret = message.nRet;
@@ -627,31 +602,27 @@ private static void Write(PMS2CRenderingRes message, ProtoWriter writer) {
 {
  ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(retCode, writer);
-} else {
-    }
+}
     string retMsg = message.strRetMsg;
-    if(retMsg==null) {
-    } else if(retMsg != "")
+    if(retMsg != null && retMsg != "")
 {
  ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
  ProtoWriter.WriteString(retMsg, writer);
-} else {
-    }
+}
     uint waitTime = message.nWaitTime;
     if(waitTime != 0)
 {
  ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(waitTime, writer);
-} else {
-    }
-    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+    ProtoWriter.AppendExtensionData(message, writer);
 }
 private static PMS2CRenderingRes Read(PMS2CRenderingRes message, ProtoReader reader) {
     int field;
     while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
         case 1:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -662,7 +633,7 @@ break;
 
         case 2:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -673,7 +644,7 @@ break;
 
         case 3:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -686,7 +657,7 @@ break;
 
         case 4:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -697,17 +668,17 @@ break;
 
         default:
 {
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- reader.AppendExtensionData((IExtensible)(message));
+ reader.AppendExtensionData(message);
 break;
 }
 }
 }
  
- if(((object)(message))==null)
+ if(message==null)
 {
  PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
@@ -715,9 +686,9 @@ break;
  return message;
 }
 private static void Write(PMS2CRenderingRetReq message, ProtoWriter writer) {
-    if(((object)(message)).GetType()!=typeof(PMS2CRenderingRetReq))
+    if(message.GetType()!=typeof(PMS2CRenderingRetReq))
 {
- TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CRenderingRetReq), ((object)(message)).GetType());
+ TypeModel.ThrowUnexpectedSubtype(typeof(PMS2CRenderingRetReq), message.GetType());
 }
 
     uint ret = message.nRet;
@@ -725,52 +696,43 @@ private static void Write(PMS2CRenderingRetReq message, ProtoWriter writer) {
 {
  ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(ret, writer);
-} else {
-    }
+}
     string retMsg = message.strRetMsg;
-    if(retMsg==null) {
-    } else if(retMsg != "")
+    if(retMsg != null && retMsg != "")
 {
  ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
  ProtoWriter.WriteString(retMsg, writer);
-} else {
-    }
+}
     uint renderId = message.nRenderID;
     if(renderId != 0)
 {
  ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(renderId, writer);
-} else {
-    }
+}
     uint renderType = message.nRenderType;
     if(renderType != 0)
 {
  ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(renderType, writer);
-} else {
-    }
+}
     string urls = message.strURLs;
-    if(urls==null) {
-    } else if(urls != "")
+    if(urls != null && urls != "")
 {
  ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
  ProtoWriter.WriteString(urls, writer);
-} else {
-    }
+}
     uint panoramaId = message.nPanoramaID;
     if(panoramaId != 0)
 {
  ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(panoramaId, writer);
-} else {
-    }
+}
     uint renderTime = message.nRenderTime;
     if(renderTime != 0)
 {
  ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(renderTime, writer);
-} else {
-    }
-    ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+}
+    ProtoWriter.AppendExtensionData(message, writer);
 }
 }
