@@ -8,7 +8,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     private static readonly Dictionary<Type, int> knownTypes;
     private static void Write(google.protobuf.PMA2SBindReq obj, ProtoWriter writer)
     {
-        if (((object)(obj)).GetType() != typeof(google.protobuf.PMA2SBindReq)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SBindReq), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(google.protobuf.PMA2SBindReq)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SBindReq), obj.GetType());
         string strUnique = obj.strUnique;
         switch (strUnique)
         {
@@ -68,13 +68,13 @@ public sealed partial class PBMessageSerializer : TypeModel
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             uint num;
-            string str3;
+            string str;
             switch (fieldNumber)
             {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SBindReq(), source);
-                str3 = source.ReadString();
-                if (str3 != null) obj.strUnique = str3;
+                str = source.ReadString();
+                if (str != null) obj.strUnique = str;
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SBindReq(), source);
@@ -83,13 +83,13 @@ public sealed partial class PBMessageSerializer : TypeModel
                 continue;
             case 3:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SBindReq(), source);
-                str3 = source.ReadString();
-                if (str3 != null) obj.strVersion = str3;
+                str = source.ReadString();
+                if (str != null) obj.strVersion = str;
                 continue;
             case 4:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SBindReq(), source);
-                str3 = source.ReadString();
-                if (str3 != null) obj.strLocalIP = str3;
+                str = source.ReadString();
+                if (str != null) obj.strLocalIP = str;
                 continue;
             case 5:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SBindReq(), source);
@@ -112,7 +112,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     }
     private static void Write(google.protobuf.PMA2SDealRenderEditRes obj, ProtoWriter writer)
     {
-        if (((object)(obj)).GetType() != typeof(google.protobuf.PMA2SDealRenderEditRes)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SDealRenderEditRes), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(google.protobuf.PMA2SDealRenderEditRes)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SDealRenderEditRes), obj.GetType());
         uint nRet = obj.nRet;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(nRet, writer);
@@ -185,7 +185,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     }
     private static void Write(google.protobuf.PMA2SHeartBeatRes obj, ProtoWriter writer)
     {
-        if (((object)(obj)).GetType() != typeof(google.protobuf.PMA2SHeartBeatRes)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SHeartBeatRes), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(google.protobuf.PMA2SHeartBeatRes)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SHeartBeatRes), obj.GetType());
         uint nRet = obj.nRet;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(nRet, writer);
@@ -258,7 +258,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     }
     private static void Write(google.protobuf.PMA2SOperateActionRes obj, ProtoWriter writer)
     {
-        if (((object)(obj)).GetType() != typeof(google.protobuf.PMA2SOperateActionRes)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SOperateActionRes), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(google.protobuf.PMA2SOperateActionRes)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SOperateActionRes), obj.GetType());
         uint nRet = obj.nRet;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(nRet, writer);
@@ -331,7 +331,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     }
     private static void Write(google.protobuf.PMA2SRenderEditRes obj, ProtoWriter writer)
     {
-        if (((object)(obj)).GetType() != typeof(google.protobuf.PMA2SRenderEditRes)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SRenderEditRes), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(google.protobuf.PMA2SRenderEditRes)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SRenderEditRes), obj.GetType());
         uint nRet = obj.nRet;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(nRet, writer);
@@ -415,7 +415,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     }
     private static void Write(google.protobuf.PMA2SRenderEditRetReq obj, ProtoWriter writer)
     {
-        if (((object)(obj)).GetType() != typeof(google.protobuf.PMA2SRenderEditRetReq)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SRenderEditRetReq), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(google.protobuf.PMA2SRenderEditRetReq)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SRenderEditRetReq), obj.GetType());
         uint nRet = obj.nRet;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(nRet, writer);
@@ -500,7 +500,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     }
     private static void Write(google.protobuf.PMA2SUnBindReq obj, ProtoWriter writer)
     {
-        if (((object)(obj)).GetType() != typeof(google.protobuf.PMA2SUnBindReq)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SUnBindReq), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(google.protobuf.PMA2SUnBindReq)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMA2SUnBindReq), obj.GetType());
         string strUnique = obj.strUnique;
         switch (strUnique)
         {
@@ -554,7 +554,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     }
     private static void Write(google.protobuf.PMC2SHeartBeatReq obj, ProtoWriter writer)
     {
-        if (((object)(obj)).GetType() != typeof(google.protobuf.PMC2SHeartBeatReq)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMC2SHeartBeatReq), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(google.protobuf.PMC2SHeartBeatReq)) ThrowUnexpectedSubtype(typeof(google.protobuf.PMC2SHeartBeatReq), obj.GetType());
         uint nUserID = obj.nUserID;
         if(nUserID != default(uint))
         {
