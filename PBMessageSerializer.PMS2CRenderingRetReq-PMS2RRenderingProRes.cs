@@ -5,48 +5,48 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     string strRetMsg = source.ReadString();
                     if (strRetMsg != null) value.strRetMsg = strRetMsg;
                     continue;
                 case 3:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRenderID = source.ReadUInt32();
                     continue;
                 case 4:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRenderType = source.ReadUInt32();
                     continue;
                 case 5:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     string strURLs = source.ReadString();
                     if (strURLs != null) value.strURLs = strURLs;
                     continue;
                 case 6:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nPanoramaID = source.ReadUInt32();
                     continue;
                 case 7:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRenderTime = source.ReadUInt32();
                     continue;
                 default:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     break;
             }
         }
-        if ((object)value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new global::google.protobuf.PMS2CRenderingRetReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
         return value;
     }
 
     private static void Write(global::google.protobuf.PMS2RBindAccountRes obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RBindAccountRes))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RBindAccountRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::google.protobuf.PMS2RBindAccountRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RBindAccountRes), obj.GetType());
         uint nRet = obj.nRet;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
@@ -67,31 +67,31 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     string strRetMsg = source.ReadString();
                     if (strRetMsg != null) value.strRetMsg = strRetMsg;
                     continue;
                 default:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     break;
             }
         }
-        if ((object)value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new global::google.protobuf.PMS2RBindAccountRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
         return value;
     }
 
     private static void Write(global::google.protobuf.PMS2RCheckoutFinishReq obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RCheckoutFinishReq))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RCheckoutFinishReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::google.protobuf.PMS2RCheckoutFinishReq))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RCheckoutFinishReq), obj.GetType());
         uint nRet = obj.nRet;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
@@ -112,31 +112,31 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     string strRetMsg = source.ReadString();
                     if (strRetMsg != null) value.strRetMsg = strRetMsg;
                     continue;
                 default:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     break;
             }
         }
-        if ((object)value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new global::google.protobuf.PMS2RCheckoutFinishReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
         return value;
     }
 
     private static void Write(global::google.protobuf.PMS2RHeartBeatReq obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RHeartBeatReq))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RHeartBeatReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::google.protobuf.PMS2RHeartBeatReq))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RHeartBeatReq), obj.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::google.protobuf.PMS2RHeartBeatReq Read(global::google.protobuf.PMS2RHeartBeatReq value, ProtoBuf.ProtoReader source) {
@@ -144,18 +144,18 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 default:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RHeartBeatReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RHeartBeatReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     break;
             }
         }
-        if ((object)value == null) { value = new global::google.protobuf.PMS2RHeartBeatReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new global::google.protobuf.PMS2RHeartBeatReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
         return value;
     }
 
     private static void Write(global::google.protobuf.PMS2ROperateActionReq obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2ROperateActionReq))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2ROperateActionReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::google.protobuf.PMS2ROperateActionReq))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2ROperateActionReq), obj.GetType());
         uint nCMD = obj.nCMD;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(nCMD, dest);
@@ -166,22 +166,22 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2ROperateActionReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2ROperateActionReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nCMD = source.ReadUInt32();
                     continue;
                 default:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2ROperateActionReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2ROperateActionReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     break;
             }
         }
-        if ((object)value == null) { value = new global::google.protobuf.PMS2ROperateActionReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new global::google.protobuf.PMS2ROperateActionReq(); ProtoBuf.ProtoReader.NoteObject(value, source); }
         return value;
     }
 
     private static void Write(global::google.protobuf.PMS2RRenderBindRes obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RRenderBindRes))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderBindRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::google.protobuf.PMS2RRenderBindRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderBindRes), obj.GetType());
         uint nRet = obj.nRet;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
@@ -207,35 +207,35 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     string strRetMsg = source.ReadString();
                     if (strRetMsg != null) value.strRetMsg = strRetMsg;
                     continue;
                 case 4:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nServerVersion = source.ReadUInt32();
                     continue;
                 default:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     break;
             }
         }
-        if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new global::google.protobuf.PMS2RRenderBindRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
         return value;
     }
 
     private static void Write(global::google.protobuf.PMS2RRenderCheckinRes obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RRenderCheckinRes))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderCheckinRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::google.protobuf.PMS2RRenderCheckinRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderCheckinRes), obj.GetType());
         uint nRet = obj.nRet;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
@@ -256,31 +256,31 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     string strRetMsg = source.ReadString();
                     if (strRetMsg != null) value.strRetMsg = strRetMsg;
                     continue;
                 default:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     break;
             }
         }
-        if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new global::google.protobuf.PMS2RRenderCheckinRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
         return value;
     }
 
     private static void Write(global::google.protobuf.PMS2RRenderingCancleRes obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RRenderingCancleRes))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderingCancleRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::google.protobuf.PMS2RRenderingCancleRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderingCancleRes), obj.GetType());
         uint nRet = obj.nRet;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
@@ -301,31 +301,31 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     string strRetMsg = source.ReadString();
                     if (strRetMsg != null) value.strRetMsg = strRetMsg;
                     continue;
                 default:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     break;
             }
         }
-        if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new global::google.protobuf.PMS2RRenderingCancleRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
         return value;
     }
 
     private static void Write(global::google.protobuf.PMS2RRenderingInsertRes obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RRenderingInsertRes))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderingInsertRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::google.protobuf.PMS2RRenderingInsertRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderingInsertRes), obj.GetType());
         uint nRet = obj.nRet;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
@@ -346,31 +346,31 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     string strRetMsg = source.ReadString();
                     if (strRetMsg != null) value.strRetMsg = strRetMsg;
                     continue;
                 default:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     break;
             }
         }
-        if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new global::google.protobuf.PMS2RRenderingInsertRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
         return value;
     }
 
     private static void Write(global::google.protobuf.PMS2RRenderingProRes obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(global::google.protobuf.PMS2RRenderingProRes))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderingProRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::google.protobuf.PMS2RRenderingProRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.PMS2RRenderingProRes), obj.GetType());
         uint nRet = obj.nRet;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(nRet, dest);
@@ -391,25 +391,25 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRet = source.ReadUInt32();
                     continue;
                 case 2:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     value.nRetCode = source.ReadUInt32();
                     continue;
                 case 3:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     string strRetMsg = source.ReadString();
                     if (strRetMsg != null) value.strRetMsg = strRetMsg;
                     continue;
                 default:
-                    if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     break;
             }
         }
-        if ((object)value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new global::google.protobuf.PMS2RRenderingProRes(); ProtoBuf.ProtoReader.NoteObject(value, source); }
         return value;
     }
 }
