@@ -8,8 +8,7 @@ private static PMS2AOperateActionReq Read(PMS2AOperateActionReq message, ProtoRe
 {
  PMS2AOperateActionReq created = new PMS2AOperateActionReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nCMD = value;
+ message.nCMD = reader.ReadUInt32();
 break;
 }
 
@@ -92,8 +91,7 @@ break;
 {
  PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nRenderEditID = value;
+ message.nRenderEditID = reader.ReadUInt32();
 break;
 }
 
@@ -129,8 +127,7 @@ break;
 {
  PMS2ARenderEditReq created = new PMS2ARenderEditReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nWaitTime = value;
+ message.nWaitTime = reader.ReadUInt32();
 break;
 }
 
@@ -185,8 +182,7 @@ private static PMS2ARenderEditRetRes Read(PMS2ARenderEditRetRes message, ProtoRe
 {
  PMS2ARenderEditRetRes created = new PMS2ARenderEditRetRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nRet = value;
+ message.nRet = reader.ReadUInt32();
 break;
 }
 
@@ -196,8 +192,7 @@ break;
 {
  PMS2ARenderEditRetRes created = new PMS2ARenderEditRetRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nRetCode = value;
+ message.nRetCode = reader.ReadUInt32();
 break;
 }
 
@@ -265,8 +260,7 @@ private static PMS2AUnBindRes Read(PMS2AUnBindRes message, ProtoReader reader) {
 {
  PMS2AUnBindRes created = new PMS2AUnBindRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nRet = value;
+ message.nRet = reader.ReadUInt32();
 break;
 }
 
@@ -276,8 +270,7 @@ break;
 {
  PMS2AUnBindRes created = new PMS2AUnBindRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nRetCode = value;
+ message.nRetCode = reader.ReadUInt32();
 break;
 }
 
@@ -345,8 +338,7 @@ private static PMS2CHeartBeatRes Read(PMS2CHeartBeatRes message, ProtoReader rea
 {
  PMS2CHeartBeatRes created = new PMS2CHeartBeatRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nRet = value;
+ message.nRet = reader.ReadUInt32();
 break;
 }
 
@@ -356,8 +348,7 @@ break;
 {
  PMS2CHeartBeatRes created = new PMS2CHeartBeatRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nRetCode = value;
+ message.nRetCode = reader.ReadUInt32();
 break;
 }
 
@@ -425,8 +416,7 @@ private static PMS2CRenderingBatchRes Read(PMS2CRenderingBatchRes message, Proto
 {
  PMS2CRenderingBatchRes created = new PMS2CRenderingBatchRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nRet = value;
+ message.nRet = reader.ReadUInt32();
 break;
 }
 
@@ -436,8 +426,7 @@ break;
 {
  PMS2CRenderingBatchRes created = new PMS2CRenderingBatchRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nRetCode = value;
+ message.nRetCode = reader.ReadUInt32();
 break;
 }
 
@@ -520,8 +509,7 @@ private static PMS2CRenderingProReq Read(PMS2CRenderingProReq message, ProtoRead
 {
  PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nRenderID = value;
+ message.nRenderID = reader.ReadUInt32();
 break;
 }
 
@@ -531,8 +519,7 @@ break;
 {
  PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nRenderType = value;
+ message.nRenderType = reader.ReadUInt32();
 break;
 }
 
@@ -542,8 +529,7 @@ break;
 {
  PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nPredictionTime = value;
+ message.nPredictionTime = reader.ReadUInt32();
 break;
 }
 
@@ -553,8 +539,7 @@ break;
 {
  PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nUsedTime = value;
+ message.nUsedTime = reader.ReadUInt32();
 break;
 }
 
@@ -564,8 +549,7 @@ break;
 {
  PMS2CRenderingProReq created = new PMS2CRenderingProReq(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nFinishTime = value;
+ message.nFinishTime = reader.ReadUInt32();
 break;
 }
 
@@ -626,8 +610,7 @@ private static PMS2CRenderingRes Read(PMS2CRenderingRes message, ProtoReader rea
 {
  PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nRet = value;
+ message.nRet = reader.ReadUInt32();
 break;
 }
 
@@ -637,8 +620,7 @@ break;
 {
  PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nRetCode = value;
+ message.nRetCode = reader.ReadUInt32();
 break;
 }
 
@@ -661,8 +643,7 @@ break;
 {
  PMS2CRenderingRes created = new PMS2CRenderingRes(); ProtoReader.NoteObject(created, reader); message = created;
 }
- uint value = reader.ReadUInt32();
- message.nWaitTime = value;
+ message.nWaitTime = reader.ReadUInt32();
 break;
 }
 
