@@ -67,7 +67,6 @@ public sealed partial class PBMessageSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            uint num;
             string str;
             switch (fieldNumber)
             {
@@ -78,8 +77,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SBindReq(), source);
-                num = source.ReadUInt32();
-                obj.nWay = num;
+                obj.nWay = source.ReadUInt32();
                 continue;
             case 3:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SBindReq(), source);
@@ -93,13 +91,11 @@ public sealed partial class PBMessageSerializer : TypeModel
                 continue;
             case 5:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SBindReq(), source);
-                num = source.ReadUInt32();
-                obj.nFixedScene = num;
+                obj.nFixedScene = source.ReadUInt32();
                 continue;
             case 6:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SBindReq(), source);
-                num = source.ReadUInt32();
-                obj.nFixedSchemeID = num;
+                obj.nFixedSchemeID = source.ReadUInt32();
                 continue;
             default:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SBindReq(), source);
@@ -156,13 +152,11 @@ public sealed partial class PBMessageSerializer : TypeModel
             {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SDealRenderEditRes(), source);
-                uint num = source.ReadUInt32();
-                obj.nRet = num;
+                obj.nRet = source.ReadUInt32();
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SDealRenderEditRes(), source);
-                num = source.ReadUInt32();
-                obj.nRetCode = num;
+                obj.nRetCode = source.ReadUInt32();
                 continue;
             case 3:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SDealRenderEditRes(), source);
@@ -229,13 +223,11 @@ public sealed partial class PBMessageSerializer : TypeModel
             {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SHeartBeatRes(), source);
-                uint num = source.ReadUInt32();
-                obj.nRet = num;
+                obj.nRet = source.ReadUInt32();
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SHeartBeatRes(), source);
-                num = source.ReadUInt32();
-                obj.nRetCode = num;
+                obj.nRetCode = source.ReadUInt32();
                 continue;
             case 3:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SHeartBeatRes(), source);
@@ -302,13 +294,11 @@ public sealed partial class PBMessageSerializer : TypeModel
             {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SOperateActionRes(), source);
-                uint num = source.ReadUInt32();
-                obj.nRet = num;
+                obj.nRet = source.ReadUInt32();
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SOperateActionRes(), source);
-                num = source.ReadUInt32();
-                obj.nRetCode = num;
+                obj.nRetCode = source.ReadUInt32();
                 continue;
             case 3:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SOperateActionRes(), source);
@@ -381,13 +371,11 @@ public sealed partial class PBMessageSerializer : TypeModel
             {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SRenderEditRes(), source);
-                uint num = source.ReadUInt32();
-                obj.nRet = num;
+                obj.nRet = source.ReadUInt32();
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SRenderEditRes(), source);
-                num = source.ReadUInt32();
-                obj.nRetCode = num;
+                obj.nRetCode = source.ReadUInt32();
                 continue;
             case 3:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SRenderEditRes(), source);
@@ -401,8 +389,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 continue;
             case 5:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SRenderEditRes(), source);
-                num = source.ReadUInt32();
-                obj.nRenderEditID = num;
+                obj.nRenderEditID = source.ReadUInt32();
                 continue;
             default:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SRenderEditRes(), source);
@@ -460,19 +447,16 @@ public sealed partial class PBMessageSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            uint num;
             string str;
             switch (fieldNumber)
             {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SRenderEditRetReq(), source);
-                num = source.ReadUInt32();
-                obj.nRet = num;
+                obj.nRet = source.ReadUInt32();
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SRenderEditRetReq(), source);
-                num = source.ReadUInt32();
-                obj.nRetCode = num;
+                obj.nRetCode = source.ReadUInt32();
                 continue;
             case 3:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SRenderEditRetReq(), source);
@@ -481,8 +465,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 continue;
             case 4:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SRenderEditRetReq(), source);
-                num = source.ReadUInt32();
-                obj.nRenderEditID = num;
+                obj.nRenderEditID = source.ReadUInt32();
                 continue;
             case 5:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMA2SRenderEditRetReq(), source);
@@ -572,8 +555,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMC2SHeartBeatReq(), source);
-                uint num = source.ReadUInt32();
-                obj.nUserID = num;
+                obj.nUserID = source.ReadUInt32();
                 continue;
             default:
                 if (obj == null) ProtoReader.NoteObject(obj = new google.protobuf.PMC2SHeartBeatReq(), source);
