@@ -24,6 +24,10 @@ public class PacketTests
         Assert.Equal(3u, back.nServiceCode);
         Assert.Equal(9u, back.nMsgCode);
         Assert.Equal(5u, back.nReserve1);
+
+        msg.nReserve2 = 300000; // a packet that has grown since it was last serialized
+        block = msg.Serialize();
+        Assert.Equal((uint)block.Length, PB_DPMSG.DeSerialize(block).nPackSize);
     }
 
     [Fact]
